@@ -1,0 +1,9 @@
+namespace UnityEngine.TextCore.Text
+{
+    /// <summary>
+    /// Settings that TextGenerator keeps.
+    /// </summary>
+    internal class FontAssetCreationEditorSettings
+    {
+    }
+}
